@@ -261,7 +261,7 @@ namespace EV_RADAR_MMIC
             this.Controls.Add(this.TabControl);
             this.Controls.Add(this.EventLog);
             this.Controls.Add(this.PartInUseLabel);
-            this.Controls.Add(this.RALDARENLogo);
+            this.Controls.Add(this.ADILogo);
             this.Controls.Add(this.MainFormStatusBar);
             this.Controls.Add(this.MainFormMenu);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -282,7 +282,7 @@ namespace EV_RADAR_MMIC
             this.MainFormStatusBar.PerformLayout();
             this.MainFormMenu.ResumeLayout(false);
             this.MainFormMenu.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.RALDARENLogo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ADILogo)).EndInit();
             this.RegisterGroup.ResumeLayout(false);
             this.RegisterGroup.PerformLayout();
             this.ADF5901HiddenRegistersPanel.ResumeLayout(false);

@@ -777,7 +777,7 @@ namespace EV_RADAR_MMIC
         private void R115901AButton_Click(object sender, EventArgs e)
         {
             log("Writing R11A...");
-            WriteToDevice((uint)Reg5901A[10], 0);
+            WriteToDevice((uint)Reg5901A[11], 0);
 
             R115901Box.BackColor = SystemColors.Control;
         }
