@@ -1106,14 +1106,14 @@ namespace EV_RADAR_MMIC
                 this.ReadbackToMuxoutBox.SelectedIndexChanged += new EventHandler(this.CallBuildRegisters);
                 //label50
                 this.label50.AutoSize = true;
-                this.label50.Location = new System.Drawing.Point(56, 117);
+                this.label50.Location = new System.Drawing.Point(56, 115);
                 this.label50.Name = "label50";
                 this.label50.Size = new System.Drawing.Size(54, 13);
                 this.label50.TabIndex = 0;
                 this.label50.Text = "MUXOUT";
                 //label49
                 this.label49.AutoSize = true;
-                this.label49.Location = new System.Drawing.Point(6, 117);
+                this.label49.Location = new System.Drawing.Point(6, 115);
                 this.label49.Name = "label49";
                 this.label49.Size = new System.Drawing.Size(50, 13);
                 this.label49.TabIndex = 0;

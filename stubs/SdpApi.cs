@@ -28,6 +28,7 @@ namespace sdpApi1
         public static bool boardAttached = true;
 
         public readonly SdpConnector ID1Connector = new SdpConnector("ID1");
+        public bool quiet;
 
         public static SdpBase connect()
         {
@@ -39,11 +40,13 @@ namespace sdpApi1
 
         public void configNormal(SdpConnector connector, uint quietParam)
         {
+            quiet = false;
             BoardRecord.Report("configNormal " + connector.name + " 0x" + quietParam.ToString("X"));
         }
 
         public void configQuiet(SdpConnector connector, uint quietParam)
         {
+            quiet = true;
             BoardRecord.Report("configQuiet " + connector.name + " 0x" + quietParam.ToString("X"));
         }
 
