@@ -91,7 +91,7 @@ namespace sdpApi1
 
     public class Gpio
     {
-        public int bits;
+        private int bits;
 
         public int bitSet(int mask)
         {
