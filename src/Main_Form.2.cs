@@ -21,7 +21,7 @@ namespace EV_RADAR_MMIC
                 if (session != null)
                 {
                     SPIData[0] = data;
-                    if (device == 0) //ADF4159
+                    if (device == 0) //ADF5901
                     {
                         session.wordSize = 32;
                         // When the menu option is checked, every SPI or GPIO access is bracketed
@@ -31,22 +31,21 @@ namespace EV_RADAR_MMIC
                         { 
                             configNormal(sdp.ID1Connector, 3);
                         }
-                        // The ADF4159 word is framed by GPIO5 (mask 32). The line is cleared
+                        // The ADF5901 word is framed by GPIO5 (mask 32). The line is cleared
                         // before the SPI word and set after it, so dropping or swapping either
-                        // call leaves the line in the wrong state for the next write. rtnVal is
-                        // overwritten by each call, so only the final bitSet result decides
-                        // whether the write is logged.
+                        // call leaves the line in the wrong state for the next write. The write
+                        // is logged only when all three calls return zero.
                         rtnVal = g_session.bitClear(32); //GPIO5, pin 47
-                        rtnVal = session.writeU32(SPIData);
-                        rtnVal = g_session.bitSet(32); //GPIO5, pin 47
+                        rtnVal |= session.writeU32(SPIData);
+                        rtnVal |= g_session.bitSet(32); //GPIO5, pin 47
                         if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked) 
                         { 
                             configQuiet(sdp.ID1Connector, 3);
                         }
                     }
-                    else if ((device == 1) && (EV_RADAR_MMIC1.Checked)) //ADF5901 Ev-RADAR-MMIC board
+                    else if ((device == 1) && (EV_RADAR_MMIC1.Checked)) //ADF5903 Ev-RADAR-MMIC board
                     {
-                        // On this board the ADF5901 is selected through SPI slave select B rather
+                        // On this board the ADF5903 is selected through SPI slave select B rather
                         // than a GPIO line. The select is put back to SS_A afterwards so the other
                         // devices keep using select A.
                         session.slaveSelect = sdpApi1.SpiSel.SS_B;
@@ -56,7 +55,7 @@ namespace EV_RADAR_MMIC
                         if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked) { configQuiet(sdp.ID1Connector, 3); }
                         session.slaveSelect = sdpApi1.SpiSel.SS_A;
                     }
-                    else if ((device == 1) && (EV_RADAR_MMIC2.Checked || EV_RADAR_MMIC3.Checked)) //ADF5901
+                    else if ((device == 1) && (EV_RADAR_MMIC2.Checked || EV_RADAR_MMIC3.Checked)) //ADF5904
                     {
                         session.wordSize = 32;
                         if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked) 
@@ -64,8 +63,8 @@ namespace EV_RADAR_MMIC
                             configNormal(sdp.ID1Connector, 3);
                         }
                         rtnVal = g_session.bitClear(4);
-                        rtnVal = session.writeU32(SPIData);
-                        rtnVal = g_session.bitSet(4);
+                        rtnVal |= session.writeU32(SPIData);
+                        rtnVal |= g_session.bitSet(4);
                         if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked)
                         {
                             configQuiet(sdp.ID1Connector, 3);
@@ -73,7 +72,7 @@ namespace EV_RADAR_MMIC
                     }
                     else
                     {
-                        if (device == 2) //ADF5903
+                        if (device == 2) //ADF4159
                         {
                             session.wordSize = 32;
                             if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked) 
@@ -81,8 +80,8 @@ namespace EV_RADAR_MMIC
                                 configNormal(sdp.ID1Connector, 3);
                             }
                             rtnVal = g_session.bitClear(64); //GPIO6, Pin 55
-                            rtnVal = session.writeU32(SPIData);
-                            rtnVal = g_session.bitSet(64); //GPIO6, Pin 55
+                            rtnVal |= session.writeU32(SPIData);
+                            rtnVal |= g_session.bitSet(64); //GPIO6, Pin 55
                             if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked) 
                             { 
                                 configQuiet(sdp.ID1Connector, 3);
@@ -440,9 +439,11 @@ namespace EV_RADAR_MMIC
                 if (x != "")
                 {
                     // Each line is parsed as hex, with or without a 0x prefix. Text that is not
-                    // hex, or longer than 32 bits, throws and stops the loop, but lines already
+                    // hex, or longer than 32 bits, is logged and stops the loop, but lines already
                     // sent stay written. Every line goes to device 0.
-                    uint toWrite = Convert.ToUInt32(x, 16);
+                    uint toWrite;
+                    try { toWrite = Convert.ToUInt32(x, 16); }
+                    catch { log("Not a 32-bit hex word: " + x + ". Writing stopped."); return; }
                     WriteToDevice(toWrite,0);
                 }
             }

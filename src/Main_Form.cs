@@ -442,7 +442,7 @@ namespace EV_RADAR_MMIC
                         configNormal(sdp.ID1Connector, 0x3); //GPIO 3 0x3)
 
                     retVal = g_session.bitSet(8);         // GPIO 9 (0x08)
-                    retVal = g_session.bitClear(8);       // GPIO 9 (0x08)
+                    retVal |= g_session.bitClear(8);      // GPIO 9 (0x08)
                     
                     if (useConfigNormalAndConfigQuietToolStripMenuItem.Checked == true)
                         configQuiet(sdp.ID1Connector, 0x3); //GPIO 3 0x3)
@@ -625,8 +625,9 @@ namespace EV_RADAR_MMIC
                     PLL = 2;
                 WriteToDevice(data, (byte)PLL);
             }
-            catch
+            catch (Exception ex)
             {
+                log("Direct write failed: " + ex.Message);
             }
         }
 
@@ -779,7 +780,7 @@ namespace EV_RADAR_MMIC
             log("Writing R11A...");
             WriteToDevice((uint)Reg5901A[11], 0);
 
-            R115901Box.BackColor = SystemColors.Control;
+            R11ABox.BackColor = SystemColors.Control;
         }
 
         private void R125901Button_Click(object sender, EventArgs e)
@@ -796,7 +797,7 @@ namespace EV_RADAR_MMIC
             log("Writing R12A...");
             WriteToDevice((uint)Reg5901A[12], 0);
 
-            R125901Box.BackColor = SystemColors.Control;
+            R12ABox.BackColor = SystemColors.Control;
         }
 
         private void WriteAll5903Button_Click(object sender, EventArgs e)

@@ -125,6 +125,8 @@ namespace RadarBoardSetup.Tests
                 d.Raise("R115901AButton_Click");
                 d.Raise("R125901AButton_Click");
                 Assert.Equal(new[] { "1D32A64A", "0000002B", "0000000C" }, d.SpiWrites);
+                Assert.Equal(SystemColors.Control, d.Get<TextBox>("R11ABox").BackColor);
+                Assert.NotEqual(SystemColors.Control, d.Get<TextBox>("R115901Box").BackColor);
             }
         }
     }
