@@ -1159,11 +1159,11 @@ namespace EV_RADAR_MMIC
             this.R13Button.TabIndex = 8;
             this.R13Button.Text = "Write R13";
             this.R13Button.UseVisualStyleBackColor = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeADF5901Registers();
+            this.InitializeRFSettingsAndReceiver();
+            this.InitializeReceiverAndADF4159Settings();
+            this.InitializeADF4159FrequencyAndRamps();
+            this.InitializeUpRampAndPassword();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace EV_RADAR_MMIC
             /// Required method for Designer support - do not modify
             /// the contents of this method with the code editor.
             /// </summary>
-            private void InitializeComponentPart4()
+            private void InitializeReceiverAndADF4159Settings()
             {
                 //TST_MODES_MXR1Box
                 TST_MODES_MXR1Box.DropDownStyle = ComboBoxStyle.DropDownList;

@@ -2,7 +2,7 @@ namespace EV_RADAR_MMIC
 {
     partial class Main_Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeUpRampAndPassword()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.label128.TabIndex = 22;

@@ -2,7 +2,7 @@ namespace EV_RADAR_MMIC
 {
     public partial class Main_Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeADF5901Registers()
         {
             // 
             // R11ABox

@@ -6,7 +6,7 @@ namespace EV_RADAR_MMIC
 
     public partial class Main_Form : Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeRFSettingsAndReceiver()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
 

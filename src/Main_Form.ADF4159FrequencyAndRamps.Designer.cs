@@ -11,7 +11,7 @@ namespace EV_RADAR_MMIC
             /// Required method for Designer support - do not modify
             /// the contents of this method with the code editor.
             /// </summary>
-            private void InitializeComponentPart5()
+            private void InitializeADF4159FrequencyAndRamps()
             {
                 this.SDResetLabel.TabIndex = 0;
                 this.SDResetLabel.Text = "SD Reset:";
