@@ -423,10 +423,8 @@ namespace EV_RADAR_MMIC
         private void CustomInitWriteButton_Click(object sender, EventArgs e)
         {
             //  This will write the entirety of whatever is stored in the ValuesToWriteBox by splitting each command up by line feeds.
-            string preProcessedCommands = ValuesToWriteBox.Text;
-            string[] commands;
             //Split the string into lines and trim each one
-            commands = preProcessedCommands.Split('\u000A');
+            string[] commands = ValuesToWriteBox.Text.Split('\n');
             for (int j = 0; j < commands.Length; j++)
             {
                 commands[j] = commands[j].Trim();

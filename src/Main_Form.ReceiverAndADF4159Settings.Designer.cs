@@ -697,7 +697,7 @@ namespace EV_RADAR_MMIC
                 this.WriteAllButton.TabIndex = 12;
                 this.WriteAllButton.Text = "Write All Registers (7, 6, 6, 5, 5, 4, 4, 3, 2, 1, 0)";
                 this.WriteAllButton.UseVisualStyleBackColor = true;
-                this.WriteAllButton.Click += new EventHandler(this.WriteAllButton_Click_1);
+                this.WriteAllButton.Click += new EventHandler(this.WriteAllButton_Click);
                 //ADF4159Tabs
                 this.ADF4159Tabs.Controls.Add(this.ADF4159MainControlTab);
                 this.ADF4159Tabs.Controls.Add(this.RampsShiftKeyingTab);

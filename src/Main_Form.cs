@@ -505,11 +505,10 @@ namespace EV_RADAR_MMIC
         private void BleedCalculation()
         {
             // Charge pump current in mA from the selected setting
-            double ICP = ((double)ChargePumpSettingBox.SelectedIndex + 1) * .3125;
+            double ICP = (ChargePumpSettingBox.SelectedIndex + 1) * .3125;
             ICP = ICP == 0 ? 2.5 : ICP;                                 // Have to do this...defaults to 0 otherwise
-            double exactBleedCurrent = 0.167;        // units = uA
 
-            exactBleedCurrent = Math.Round((4 * ICP / N), 3) * 1000;   // Use N here instead of N/LDFrac_LDMOD
+            double exactBleedCurrent = Math.Round((4 * ICP / N), 3) * 1000;   // units = uA; Use N here instead of N/LDFrac_LDMOD
 
             BleedCalculationLabel.Text = "4 * ";
             BleedCalculationLabel.Text += ChargePumpSettingBox.Text;
@@ -536,9 +535,8 @@ namespace EV_RADAR_MMIC
         //------------------------------------------------------------
         private int NearestBleedCurrent(double exactBleedCurrent)
         {
-            int NearestBleedIndex = 0;
             double closestBleed = Math.Abs(986 - exactBleedCurrent);
-            NearestBleedIndex = 7;
+            int NearestBleedIndex = 7;
             ClosestBleedCurrentLabel.Text = "986 uA";
 
             if (Math.Abs(491 - exactBleedCurrent) < closestBleed)
@@ -612,18 +610,18 @@ namespace EV_RADAR_MMIC
 
         private void DirectWriteButton_Click(object sender, EventArgs e)
         {
-            int PLL = 0;
+            byte device = 0;
             try
             {
-                uint data = System.Convert.ToUInt32(DirectWriteBox.Text, 16);      // RBAR
+                uint data = System.Convert.ToUInt32(DirectWriteBox.Text, 16);
                 log("Writing 0x" + string.Format("{0:X}", data));
                 if (DirectWriteADF5901Box.Checked)
-                    PLL = 0;
+                    device = 0;
                 else if (DirectWriteADF5903Box.Checked)
-                    PLL = 1;
+                    device = 1;
                 else if (DirectWriteADF4159Box.Checked)
-                    PLL = 2;
-                WriteToDevice(data, (byte)PLL);
+                    device = 2;
+                WriteToDevice(data, device);
             }
             catch (Exception ex)
             {
@@ -636,27 +634,27 @@ namespace EV_RADAR_MMIC
             // Need to write in reverse order here
 
 
-            WriteToDevice((uint)Reg5901[10], 0);
+            WriteToDevice(Reg5901[10], 0);
             log("Writing R9...");
-            WriteToDevice((uint)Reg5901[9], 0);
+            WriteToDevice(Reg5901[9], 0);
             log("Writing R8...");
-            WriteToDevice((uint)Reg5901[8], 0);
+            WriteToDevice(Reg5901[8], 0);
             log("Writing R7...");
-            WriteToDevice((uint)Reg5901[7], 0);
+            WriteToDevice(Reg5901[7], 0);
             log("Writing R6...");
-            WriteToDevice((uint)Reg5901[6], 0);
+            WriteToDevice(Reg5901[6], 0);
             log("Writing R5...");
-            WriteToDevice((uint)Reg5901[5], 0);
+            WriteToDevice(Reg5901[5], 0);
             log("Writing R4...");
-            WriteToDevice((uint)Reg5901[4], 0);
+            WriteToDevice(Reg5901[4], 0);
             log("Writing R3...");
-            WriteToDevice((uint)Reg5901[3], 0);
+            WriteToDevice(Reg5901[3], 0);
             log("Writing R2...");
-            WriteToDevice((uint)Reg5901[2], 0);
+            WriteToDevice(Reg5901[2], 0);
             log("Writing R1...");
-            WriteToDevice((uint)Reg5901[1], 0);
+            WriteToDevice(Reg5901[1], 0);
             log("Writing R0...");
-            WriteToDevice((uint)Reg5901[0], 0);
+            WriteToDevice(Reg5901[0], 0);
 
             R05901Box.BackColor = SystemColors.Control;
             R15901Box.BackColor = SystemColors.Control;
@@ -674,7 +672,7 @@ namespace EV_RADAR_MMIC
         private void R05901Button_Click(object sender, EventArgs e)
         {
             log("Writing R0...");
-            WriteToDevice((uint)Reg5901[0], 0);
+            WriteToDevice(Reg5901[0], 0);
 
             R05901Box.BackColor = SystemColors.Control;
         }
@@ -682,7 +680,7 @@ namespace EV_RADAR_MMIC
         private void R15901Button_Click(object sender, EventArgs e)
         {
             log("Writing R1...");
-            WriteToDevice((uint)Reg5901[1], 0);
+            WriteToDevice(Reg5901[1], 0);
 
             R15901Box.BackColor = SystemColors.Control;
         }
@@ -690,7 +688,7 @@ namespace EV_RADAR_MMIC
         private void R25901Button_Click(object sender, EventArgs e)
         {
             log("Writing R2...");
-            WriteToDevice((uint)Reg5901[2], 0);
+            WriteToDevice(Reg5901[2], 0);
 
             R25901Box.BackColor = SystemColors.Control;
         }
@@ -698,7 +696,7 @@ namespace EV_RADAR_MMIC
         private void R35901Button_Click(object sender, EventArgs e)
         {
             log("Writing R3...");
-            WriteToDevice((uint)Reg5901[3], 0);
+            WriteToDevice(Reg5901[3], 0);
 
             R35901Box.BackColor = SystemColors.Control;
         }
@@ -706,7 +704,7 @@ namespace EV_RADAR_MMIC
         private void R45901Button_Click(object sender, EventArgs e)
         {
             log("Writing R4...");
-            WriteToDevice((uint)Reg5901[4], 0);
+            WriteToDevice(Reg5901[4], 0);
 
             R45901Box.BackColor = SystemColors.Control;
         }
@@ -714,7 +712,7 @@ namespace EV_RADAR_MMIC
         private void R55901Button_Click(object sender, EventArgs e)
         {
             log("Writing R5...");
-            WriteToDevice((uint)Reg5901[5], 0);
+            WriteToDevice(Reg5901[5], 0);
 
             R55901Box.BackColor = SystemColors.Control;
         }
@@ -722,7 +720,7 @@ namespace EV_RADAR_MMIC
         private void R65901Button_Click(object sender, EventArgs e)
         {
             log("Writing R6...");
-            WriteToDevice((uint)Reg5901[6], 0);
+            WriteToDevice(Reg5901[6], 0);
 
             R65901Box.BackColor = SystemColors.Control;
         }
@@ -730,7 +728,7 @@ namespace EV_RADAR_MMIC
         private void R75901Button_Click(object sender, EventArgs e)
         {
             log("Writing R7...");
-            WriteToDevice((uint)Reg5901[7], 0);
+            WriteToDevice(Reg5901[7], 0);
 
             R75901Box.BackColor = SystemColors.Control;
         }
@@ -738,7 +736,7 @@ namespace EV_RADAR_MMIC
         private void R85901Button_Click(object sender, EventArgs e)
         {
             log("Writing R8...");
-            WriteToDevice((uint)Reg5901[8], 0);
+            WriteToDevice(Reg5901[8], 0);
 
             R85901Box.BackColor = SystemColors.Control;
         }
@@ -746,7 +744,7 @@ namespace EV_RADAR_MMIC
         private void R95901Button_Click(object sender, EventArgs e)
         {
             log("Writing R9...");
-            WriteToDevice((uint)Reg5901[9], 0);
+            WriteToDevice(Reg5901[9], 0);
 
             R95901Box.BackColor = SystemColors.Control;
         }
@@ -754,7 +752,7 @@ namespace EV_RADAR_MMIC
         private void R105901Button_Click(object sender, EventArgs e)
         {
             log("Writing R10...");
-            WriteToDevice((uint)Reg5901[10], 0);
+            WriteToDevice(Reg5901[10], 0);
 
             R105901Box.BackColor = SystemColors.Control;
         }
@@ -762,7 +760,7 @@ namespace EV_RADAR_MMIC
         private void R105901AButton_Click(object sender, EventArgs e)
         {
             log("Writing R10A...");
-            WriteToDevice((uint)Reg5901A[10], 0);
+            WriteToDevice(Reg5901A[10], 0);
 
             R105901ABox.BackColor = SystemColors.Control;
         }
@@ -770,7 +768,7 @@ namespace EV_RADAR_MMIC
         private void R115901Button_Click(object sender, EventArgs e)
         {
             log("Writing R11...");
-            WriteToDevice((uint)Reg5901[11], 0);
+            WriteToDevice(Reg5901[11], 0);
 
             R115901Box.BackColor = SystemColors.Control;
         }
@@ -778,7 +776,7 @@ namespace EV_RADAR_MMIC
         private void R115901AButton_Click(object sender, EventArgs e)
         {
             log("Writing R11A...");
-            WriteToDevice((uint)Reg5901A[11], 0);
+            WriteToDevice(Reg5901A[11], 0);
 
             R11ABox.BackColor = SystemColors.Control;
         }
@@ -786,7 +784,7 @@ namespace EV_RADAR_MMIC
         private void R125901Button_Click(object sender, EventArgs e)
         {
             log("Writing R12...");
-            WriteToDevice((uint)Reg5901[12], 0);
+            WriteToDevice(Reg5901[12], 0);
 
             R125901Box.BackColor = SystemColors.Control;
         }
@@ -795,7 +793,7 @@ namespace EV_RADAR_MMIC
         private void R125901AButton_Click(object sender, EventArgs e)
         {
             log("Writing R12A...");
-            WriteToDevice((uint)Reg5901A[12], 0);
+            WriteToDevice(Reg5901A[12], 0);
 
             R12ABox.BackColor = SystemColors.Control;
         }
@@ -804,13 +802,13 @@ namespace EV_RADAR_MMIC
         {
             // Need to write in reverse order here
             log("Writing R3...");
-            WriteToDevice((uint)Reg5903[3], 1);
+            WriteToDevice(Reg5903[3], 1);
             log("Writing R2...");
-            WriteToDevice((uint)Reg5903[2], 1);
+            WriteToDevice(Reg5903[2], 1);
             log("Writing R1...");
-            WriteToDevice((uint)Reg5903[1], 1);
+            WriteToDevice(Reg5903[1], 1);
             log("Writing R0...");
-            WriteToDevice((uint)Reg5903[0], 1);
+            WriteToDevice(Reg5903[0], 1);
 
             R05903Box.BackColor = SystemColors.Control;
             R15903Box.BackColor = SystemColors.Control;
@@ -821,77 +819,77 @@ namespace EV_RADAR_MMIC
         private void WriteR05903Button_Click(object sender, EventArgs e)
         {
             log("Writing R0...");
-            WriteToDevice((uint)Reg5903[0], 1);
+            WriteToDevice(Reg5903[0], 1);
             R05903Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR15903Button_Click(object sender, EventArgs e)
         {
             log("Writing R1...");
-            WriteToDevice((uint)Reg5903[1], 1);
+            WriteToDevice(Reg5903[1], 1);
             R15903Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR25903Button_Click(object sender, EventArgs e)
         {
             log("Writing R2...");
-            WriteToDevice((uint)Reg5903[2], 1);
+            WriteToDevice(Reg5903[2], 1);
             R25903Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR35903Button_Click(object sender, EventArgs e)
         {
             log("Writing R3...");
-            WriteToDevice((uint)Reg5903[3], 1);
+            WriteToDevice(Reg5903[3], 1);
             R35903Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR0Button_Click(object sender, EventArgs e)
         {
             log("Writing R0...");
-            WriteToDevice((uint)Reg[0], 2);
+            WriteToDevice(Reg[0], 2);
             R0Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR1Button_Click(object sender, EventArgs e)
         {
             log("Writing R1...");
-            WriteToDevice((uint)Reg[1], 2);
+            WriteToDevice(Reg[1], 2);
             R1Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR2Button_Click(object sender, EventArgs e)
         {
             log("Writing R2...");
-            WriteToDevice((uint)Reg[2], 2);
+            WriteToDevice(Reg[2], 2);
             R2Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR3Button_Click(object sender, EventArgs e)
         {
             log("Writing R3...");
-            WriteToDevice((uint)Reg[3], 2);
+            WriteToDevice(Reg[3], 2);
             R3Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR4Button_Click(object sender, EventArgs e)
         {
             log("Writing R4...");
-            WriteToDevice((uint)Reg[4], 2);
+            WriteToDevice(Reg[4], 2);
             R4Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR4AButton_Click(object sender, EventArgs e)
         {
             log("Writing R4A...");
-            WriteToDevice((uint)RegA[4], 2);
+            WriteToDevice(RegA[4], 2);
             R4ABox.BackColor = SystemColors.Control;
         }
 
         private void WriteR5Button_Click(object sender, EventArgs e)
         {
             log("Writing R5...");
-            WriteToDevice((uint)Reg[5], 2);
+            WriteToDevice(Reg[5], 2);
             R5Box.BackColor = SystemColors.Control;
         }
 
@@ -899,58 +897,58 @@ namespace EV_RADAR_MMIC
         private void WriteR5AButton_Click(object sender, EventArgs e)
         {
             log("Writing R5A...");
-            WriteToDevice((uint)RegA[5], 2);
+            WriteToDevice(RegA[5], 2);
             R5ABox.BackColor = SystemColors.Control;
         }
 
         private void WriteR6Button_Click(object sender, EventArgs e)
         {
             log("Writing R6...");
-            WriteToDevice((uint)Reg[6], 2);
+            WriteToDevice(Reg[6], 2);
             R6Box.BackColor = SystemColors.Control;
         }
 
         private void WriteR6AButton_Click(object sender, EventArgs e)
         {
             log("Writing R6A...");
-            WriteToDevice((uint)RegA[6], 2);
+            WriteToDevice(RegA[6], 2);
             R6ABox.BackColor = SystemColors.Control;
         }
 
         private void WriteR7Button_Click(object sender, EventArgs e)
         {
             log("Writing R7...");
-            WriteToDevice((uint)Reg[7], 2);
+            WriteToDevice(Reg[7], 2);
             R7Box.BackColor = SystemColors.Control;
         }
 
-        private void WriteAllButton_Click_1(object sender, EventArgs e)
+        private void WriteAllButton_Click(object sender, EventArgs e)
         {
             // Need to write in reverse order here
             log("Writing R7...");
-            WriteToDevice((uint)Reg[7], 2);
+            WriteToDevice(Reg[7], 2);
 
             log("Writing R6 (Load 1)...");
-            WriteToDevice((uint)Reg[6], 2);
+            WriteToDevice(Reg[6], 2);
             log("Writing R6 (Load 2)...");
-            WriteToDevice((uint)RegA[6], 2);
+            WriteToDevice(RegA[6], 2);
             log("Writing R5 (Load 1)...");
-            WriteToDevice((uint)Reg[5], 2);
+            WriteToDevice(Reg[5], 2);
             log("Writing R5 (Load 2)...");
-            WriteToDevice((uint)RegA[5], 2);
+            WriteToDevice(RegA[5], 2);
             log("Writing R4 (Load 1)...");
-            WriteToDevice((uint)Reg[4], 2);
+            WriteToDevice(Reg[4], 2);
             log("Writing R4 (Load 2)...");
-            WriteToDevice((uint)RegA[4], 2);
+            WriteToDevice(RegA[4], 2);
 
             log("Writing R3...");
-            WriteToDevice((uint)Reg[3], 2);
+            WriteToDevice(Reg[3], 2);
             log("Writing R2...");
-            WriteToDevice((uint)Reg[2], 2);
+            WriteToDevice(Reg[2], 2);
             log("Writing R1...");
-            WriteToDevice((uint)Reg[1], 2);
+            WriteToDevice(Reg[1], 2);
             log("Writing R0...");
-            WriteToDevice((uint)Reg[0], 2);
+            WriteToDevice(Reg[0], 2);
 
             R0Box.BackColor = SystemColors.Control;
             R1Box.BackColor = SystemColors.Control;
